@@ -1,0 +1,4 @@
+namespace WMSThemeDemoApp {
+    public partial class App : System.Windows.Application {
+    }
+}
