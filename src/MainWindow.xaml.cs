@@ -29,17 +29,17 @@ namespace WMSThemeDemoApp
 
         private void MainWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            var menuItem1 = new MenuItem() { Header = "File", IsEnabled = true };
-            menuItem1.MenuItemList.Add(new MenuItem() { Header = "Header 2 1", IsEnabled = true });
-            menuItem1.MenuItemList.Add(new MenuItem() { Header = "Header 2 2", IsEnabled = true });
-            menuItem1.MenuItemList.Add(new MenuItem() { Header = "Header 2 2", IsEnabled = true });
+            var fileMenuItem = new MenuItem() { Header = "File", IsEnabled = true };
+            fileMenuItem.MenuItemList.Add(new MenuItem() { Header = "Header 2 1", IsEnabled = true });
+            fileMenuItem.MenuItemList.Add(new MenuItem() { Header = "Header 2 2", IsEnabled = true });
+            fileMenuItem.MenuItemList.Add(new MenuItem() { Header = "Header 2 2", IsEnabled = true });
             // The fourth entry stays disabled to show the theme's disabled look.
-            menuItem1.MenuItemList.Add(new MenuItem() { Header = "Header 2 2", IsEnabled = false });
+            fileMenuItem.MenuItemList.Add(new MenuItem() { Header = "Header 2 2", IsEnabled = false });
 
             // The root item has no header; its MenuItemList is the top-level list, here holding
             // only "File".
             MenuItem = new MenuItem() { IsEnabled = true };
-            this.MenuItem.MenuItemList.Add(menuItem1);
+            this.MenuItem.MenuItemList.Add(fileMenuItem);
 
         }
     }
